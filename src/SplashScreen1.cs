@@ -83,15 +83,14 @@ namespace WindowsApplication1
 			{
 				// The Click handler is moved from the old label to the new one, so replacing the
 				// label never leaves it attached to a discarded control.
-				EventHandler eventHandler = Version_Click;
 				if (_Version != null)
 				{
-					_Version.Click -= eventHandler;
+					_Version.Click -= Version_Click;
 				}
 				_Version = value;
 				if (_Version != null)
 				{
-					_Version.Click += eventHandler;
+					_Version.Click += Version_Click;
 				}
 			}
 		}
